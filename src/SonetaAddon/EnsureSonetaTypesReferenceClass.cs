@@ -9,9 +9,5 @@ namespace SonetaAddon
         /// Never read; declaring a FromTo field keeps the Soneta.Types reference in use.
         /// </summary>
         private static readonly FromTo EnsureSonetaTypesReferenceVariable;
-
-        static EnsureSonetaTypesReferenceClass()
-        {
-        }
     }
 }
